@@ -1,0 +1,6 @@
+public class AdConstants {
+
+	public enum States { OnRewarded }
+
+	public static States currentState;
+}

@@ -1,0 +1,6 @@
+public class GameConstants {
+
+	public enum AdRewardStates { Insufficient, Sufficient }
+
+	public static AdRewardStates rewardCurrentState;
+}
