@@ -31,8 +31,7 @@ public class FPSTest : MonoBehaviour
             GetComponent<UILabel>().text = "FPS = " + fpsRate.ToString ("f2");
 
 			if(fpsRate < 30){
-				// Only the last frame's deltaTime is added per low interval, not the half second.
-				totalTime += Time.deltaTime;
+				totalTime += updateInterval;
 				if(totalTime > 2){
 					checkFPSforEveryPlay();
 				}
