@@ -27,7 +27,7 @@ public class EarnCoinsMenuListener : MonoBehaviour {
 
 	public void backButtonClicked(){
 		MenuManager.state = MenuManager.MenuState.MAIN_MENU;
-		GameObject prefab = Instantiate(Resources.Load("Menus/MainMenu")) as GameObject;
+		Instantiate(Resources.Load("Menus/MainMenu"));
 		// Destroys this menu's whole hierarchy after the main menu is instantiated, so the
 		// listener goes away with it.
 		Destroy(transform.root.gameObject);
